@@ -63,7 +63,7 @@ namespace Welririx.SolidWasteManagement
 			CDBSchema routeSchema = null;
 			DataSource dataSource = new DataSource();
 			SchemaLoader loader = new SchemaLoader(this.UserInfo.GetProvider());
-			result += loader.GenerateSchemaByCommonID("SolidWasteManagement", "SolidWasteRouteAddress", ref routeSchema);
+			result += loader.GenerateSchemaByCommonID("SolidWasteManagement", "SolidWasteRouteAddress", out routeSchema);
 			if (result.IsSuccess)
 				result += loader.AddToSchemaByCommonID("SolidWasteManagement", "SolidWasteRouteAddress.RouteKey", ref routeSchema);
 			if (result.IsSuccess)
@@ -129,7 +129,7 @@ namespace Welririx.SolidWasteManagement
 			CDBSchema oRouteSchema = null;
 			DataSource oDataSource = new DataSource();
 			SchemaLoader oLoader = new SchemaLoader(((IReadOnlyComponent)this.UserInfo).GetProvider());
-			oResult += oLoader.GenerateSchemaByCommonID("SolidWasteManagement", "SolidWasteRouteAddress", ref oRouteSchema);
+			oResult += oLoader.GenerateSchemaByCommonID("SolidWasteManagement", "SolidWasteRouteAddress", out oRouteSchema);
 			if (oResult.IsSuccess)
 			{
 				oResult += oLoader.AddToSchemaByCommonID("SolidWasteManagement",
@@ -184,7 +184,7 @@ namespace Welririx.SolidWasteManagement
 			DataSource oDataSource = new DataSource();
 			SchemaLoader oLoader = new SchemaLoader(((IReadOnlyComponent)this.UserInfo).GetProvider());
 			oResult += oLoader.GenerateSchemaByCommonID("SolidWasteManagement", "SolidWasteRouteAddress", 
-				ref oRouteSchema);
+				out oRouteSchema);
 			if (oResult.IsSuccess)
 			{
 				oResult += oLoader.AddToSchemaByCommonID("SolidWasteManagement",

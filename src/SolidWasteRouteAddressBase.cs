@@ -33,6 +33,21 @@ namespace Welririx.SolidWasteManagement {
         private static object m_SchemaTableSync = new object();
         
         /// <summary>
+        /// Column name of the address key.
+        /// </summary>
+        public const string ADDRKEY = "ADDRKEY";
+        
+        /// <summary>
+        /// Column name of the route key.
+        /// </summary>
+        public const string ROUTEKEY = "ROUTEKEY";
+        
+        /// <summary>
+        /// Column name of the stop's own key.
+        /// </summary>
+        public const string RTADDRKEY = "RTADDRKEY";
+        
+        /// <summary>
         /// This is the constructor of the SolidWasteRouteAddress class.
         /// </summary>
         public SolidWasteRouteAddressBase() : 

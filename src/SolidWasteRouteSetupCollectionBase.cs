@@ -94,7 +94,7 @@ namespace Welririx.SolidWasteManagement
 			}
 		}
 
-		[ClientVisibility(Attributes.ClientVisibility.VisibilityLevel.Private)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Private)]
 		public override IComponentData UnderlyingDataStore
 		{
 			get { return this._solidWasteRouteSetupBaseData; }
