@@ -1,4 +1,4 @@
-// Stand-in for the Property module: replaces Welririx.Property's Address, the component of table ADDRESS that a stop's AddressKey names.
+// Stand-in for the framework: replaces the Property module's Address (Welririx.Property), the component of table ADDRESS that a stop's AddressKey names.
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;

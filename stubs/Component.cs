@@ -324,10 +324,14 @@ namespace Welririx.Core.Business
 		protected Result UpdateInternal()
 		{
 			Result result = CheckAllRequired() + CheckChildrenInDatabase();
-			DataRow row = Rows(KeyColumns).FirstOrDefault();
-			if (!result.IsSuccess || row == null)
+			if (!result.IsSuccess)
 			{
-				return result + CheckInDatabase();
+				return result;
+			}
+			DataRow row = Rows(KeyColumns).FirstOrDefault();
+			if (row == null)
+			{
+				return CheckInDatabase();
 			}
 			foreach (SchemaColumn column in Schema.Columns.Values)
 			{
