@@ -3,7 +3,6 @@ using System.Linq;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Property;
-using Welririx.SolidWasteManagement;
 using Xunit;
 
 namespace Welririx.SolidWasteManagement.Tests
