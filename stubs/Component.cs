@@ -292,7 +292,8 @@ namespace Welririx.Core.Business
 		}
 
 		/// <summary>
-		/// Validates and inserts the row: an empty primary key gets the table's next number, empty
+		/// Validates and inserts the row: an empty primary key gets the table's next number, which,
+		/// as from a key sequence, is never given again, even after a delete or a rollback; empty
 		/// columns take the schema's default; the stored values are then read back.
 		/// </summary>
 		protected Result AddInternal()
@@ -311,7 +312,9 @@ namespace Welririx.Core.Business
 			}
 			foreach (string key in schema.PrimaryKeyColl.Where(key => IsEmptyValue(row[key])))
 			{
-				row[key] = table.Select().Select(stored => (int)stored[key]).DefaultIfEmpty(0).Max() + 1;
+				int last = Math.Max(table.ExtendedProperties[key] as int? ?? 0, table.Select().Select(stored => (int)stored[key]).DefaultIfEmpty(0).Max());
+				table.ExtendedProperties[key] = last + 1;
+				row[key] = last + 1;
 			}
 			table.Rows.Add(row);
 			Read(row);
@@ -319,7 +322,7 @@ namespace Welririx.Core.Business
 		}
 
 		/// <summary>
-		/// Validates and writes every column into the row with this key.
+		/// Validates and writes the changed columns into the row with this key.
 		/// </summary>
 		protected Result UpdateInternal()
 		{
@@ -333,7 +336,7 @@ namespace Welririx.Core.Business
 			{
 				return CheckInDatabase();
 			}
-			foreach (SchemaColumn column in Schema.Columns.Values)
+			foreach (SchemaColumn column in Schema.Columns.Values.Where(column => UnderlyingDataStore.IsDirty(column.Name)))
 			{
 				row[column.Name] = UnderlyingDataStore[column.Name];
 			}

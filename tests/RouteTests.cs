@@ -98,12 +98,18 @@ namespace Welririx.SolidWasteManagement.Tests
 
 			Assert.Equal("West side", stored.RouteDescription);
 			Assert.True(stored.isSaturday);
+
+			SolidWasteRoute byKey = m_Stand.New<SolidWasteRoute>();
+			byKey.RouteKey = route.RouteKey;
+			Assert.True(byKey.Update().IsSuccess);
+			Assert.Equal("West side", Load("WEST", out result).RouteDescription);
 		}
 
 		[Fact]
 		public void DeleteRemovesTheRoute()
 		{
 			SolidWasteRoute route = m_Stand.Route("GONE");
+			m_Stand.Stop(route, 1, 10);
 
 			Assert.True(route.Delete().IsSuccess);
 
@@ -111,6 +117,7 @@ namespace Welririx.SolidWasteManagement.Tests
 			Load("GONE", out result);
 			Assert.True(result.IsNoDataFound);
 			Assert.False(route.Delete().IsSuccess);
+			Assert.Empty(m_Stand.Stored(m_Stand.Route("NEXT")));
 		}
 
 		[Fact]
