@@ -692,6 +692,7 @@ namespace Welririx.SolidWasteManagement {
                     if ((value is int)) {
                         if (((int)(value) != _solidWasteRouteAddressBaseData.ADDRKEY)) {
                             _solidWasteRouteAddressBaseData.SetDirty("ADDRKEY");
+                            this.RemoveChild("Welririx.Property.Address", "AddressKey");
                             _solidWasteRouteAddressBaseData.ADDRKEY = ((int)(value));
                             InternalOnPropertyChanged("ADDRKEY", _solidWasteRouteAddressBaseData.ADDRKEY);
                         }
@@ -797,6 +798,7 @@ namespace Welririx.SolidWasteManagement {
                     if ((value is int)) {
                         if (((int)(value) != _solidWasteRouteAddressBaseData.ROUTEKEY)) {
                             _solidWasteRouteAddressBaseData.SetDirty("ROUTEKEY");
+                            this.RemoveChild("Welririx.SolidWasteManagement.SolidWasteRoute", "RouteKey");
                             _solidWasteRouteAddressBaseData.ROUTEKEY = ((int)(value));
                             InternalOnPropertyChanged("ROUTEKEY", _solidWasteRouteAddressBaseData.ROUTEKEY);
                         }

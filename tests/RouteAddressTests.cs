@@ -66,11 +66,17 @@ namespace Welririx.SolidWasteManagement.Tests
 			Assert.True(stop.UpdateRouteAddress().IsSuccess);
 			stop.Comments = "Dog";
 			Assert.True(stop.Update().IsSuccess);
+			SolidWasteRoute other = m_Stand.Route("R2");
+			Address address = m_Stand.Address();
+			Assert.True(stop.SetDataValue("ROUTEKEY", other.RouteKey).IsSuccess);
+			Assert.True(stop.SetDataValue("ADDRKEY", address.AddressKey).IsSuccess);
+			Assert.True(stop.Update().IsSuccess);
 
 			SolidWasteRouteAddress stored = m_Stand.New<SolidWasteRouteAddress>();
 			stored.RouteAddressKey = stop.RouteAddressKey;
 			Assert.Equal(15, stored.SequenceNumber);
 			Assert.Equal("Dog", stored.Comments);
+			Assert.Equal((other.RouteKey, address.AddressKey), (stored.RouteKey.RouteKey, stored.AddressKey.AddressKey));
 		}
 
 		[Fact]
