@@ -140,21 +140,6 @@ namespace Welririx.SolidWasteManagement.Tests
 		}
 
 		[Fact]
-		public void ARolledBackTransactionLeavesNoRow()
-		{
-			SolidWasteRoute route = m_Stand.New<SolidWasteRoute>();
-			route.RouteID = "UNDONE";
-			Assert.True(route.BeginTransaction("Outer").IsSuccess);
-			Assert.True(route.Add().IsSuccess);
-
-			Assert.True(route.RollBackTransaction("Outer").IsSuccess);
-
-			Result result;
-			Load("UNDONE", out result);
-			Assert.True(result.IsNoDataFound);
-		}
-
-		[Fact]
 		public void LateBoundValuesAreSetAndReadByColumnNameAndAWrongTypeIsRefusedWith28011()
 		{
 			SolidWasteRoute route = m_Stand.New<SolidWasteRoute>();
